@@ -16,7 +16,6 @@ namespace Valriren.Providers.Sitemap
         public override List<SitemapUrl> GetUrls(int portalId, PortalSettings ps, string version)
         {
             EntryController objEntries = new EntryController();
-            SitemapUrl sitemapUrl;
             ArrayList lstEntries;
             List<SitemapUrl> urls = new List<SitemapUrl>();
             lstEntries = objEntries.ListAllEntriesByPortal(portalId, false, false);
@@ -24,8 +23,7 @@ namespace Valriren.Providers.Sitemap
             // list.
             foreach (EntryInfo objEntry in lstEntries)
             {
-                sitemapUrl = GetBlogUrl(objEntry, ps.PortalAlias.HTTPAlias);
-                urls.Add(sitemapUrl);
+                urls.Add(GetBlogUrl(objEntry, ps.PortalAlias.HTTPAlias));
             }
             return urls;
         }
